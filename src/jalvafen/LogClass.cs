@@ -1,0 +1,35 @@
+namespace jalvafen
+{
+    using stdole;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// ComImport with no body: the runtime creates the object from this CLSID, so the GUID must
+    /// match the registered class.
+    /// </summary>
+    [Guid("7D913F91-6794-4802-8294-CB4E7CBA4C52"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ComVisible(true)]
+    public class LogClass : ILog, Log
+    {
+        /// <summary>
+        /// Every method is extern and InternalCall; the runtime forwards each call to the COM
+        /// object rather than running managed code.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
+        public virtual extern void SetEI([In, MarshalAs(UnmanagedType.Interface)] EasyIntegrator EI);
+        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        public virtual extern void writeLog([In, MarshalAs(UnmanagedType.BStr)] string line);
+        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
+        public virtual extern void writeException([In] ref EXCEPINFO Param1);
+        /// <summary>
+        /// TypeLibFunc 0x441 adds the default-bind flag to the hidden and restricted bits used
+        /// elsewhere in this class.
+        /// </summary>
+        [DispId(0xcc)]
+        public virtual extern bool isActive { [DispId(0xcc), TypeLibFunc(0x441), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0xcc), TypeLibFunc(0x441), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        public virtual extern void writeLogRequest([In, MarshalAs(UnmanagedType.BStr)] string line);
+        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]
+        public virtual extern void writeLogReply([In, MarshalAs(UnmanagedType.BStr)] string line);
+    }
+}
