@@ -20,7 +20,7 @@ namespace jalvafen
         [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
         public virtual extern void writeLog([In, MarshalAs(UnmanagedType.BStr)] string line);
         [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
-        public virtual extern void writeException([In] ref EXCEPINFO Param1);
+        public virtual extern void writeException([In] ref stdole.EXCEPINFO Param1);
         /// <summary>
         /// TypeLibFunc 0x441 adds the default-bind flag to the hidden and restricted bits used
         /// elsewhere in this class.

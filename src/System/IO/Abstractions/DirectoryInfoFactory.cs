@@ -8,12 +8,12 @@ namespace System.IO.Abstractions
     [Serializable]
     internal class DirectoryInfoFactory : IDirectoryInfoFactory
     {
-        public DirectoryInfoBase FromDirectoryName(string directoryName)
+        public IDirectoryInfo FromDirectoryName(string directoryName)
         {
             // DirectoryInfo does not check that the directory exists; null or an invalid path
             // throws here.
             DirectoryInfo original = new DirectoryInfo(directoryName);
-            return new DirectoryInfoWrapper(original);
+            return new DirectoryInfoWrapper(new FileSystem(), original);
         }
     }
 }
