@@ -44,13 +44,13 @@ namespace stubs
 		{
 			IMethodCallMessage call = (IMethodCallMessage)msg;
 			MethodInfo method = (MethodInfo)call.MethodBase;
-			string name = method.Name.Length > 4 ? method.Name.Substring(4) : "";
 			object result;
 			if (method.IsSpecialName && method.Name.StartsWith("set_")) {
-				properties[name] = call.Args[call.ArgCount - 1];
+				properties[method.Name.Substring(4)] = call.Args[call.ArgCount - 1];
 				result = null;
 			} else if (method.IsSpecialName && method.Name.StartsWith("get_")) {
 				Type type = method.ReturnType;
+				string name = method.Name.Substring(4);
 				if (!properties.TryGetValue(name, out result)) {
 					if (type.IsInterface && type.IsImport) properties[name] = result = Create(type);
 					else result = DefaultOf(type);
