@@ -14,9 +14,10 @@ namespace cipupdater
 
 		public static string sendRequest(string request, int port)
 		{
+			Socket sender = null;
 			try{
 				byte[] bytes = new byte[8096];
-				Socket sender = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+				sender = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
 				// Connect the socket to the remote endpoint. Catch any errors.
 				sender.ReceiveBufferSize = 8096;
@@ -46,6 +47,11 @@ namespace cipupdater
 			catch(Exception e){
 				Console.WriteLine(e.Message);
 				return "";
+			}
+			finally{
+				// Closes the socket on the failure paths too.
+				if (sender != null)
+					sender.Close();
 			}
 		}
 	}
