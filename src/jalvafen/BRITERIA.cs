@@ -18,7 +18,7 @@ namespace jalvafen
     /// InvalidCastException. ComImport makes the runtime treat the interface as defined in COM, so
     /// its identity and layout come from these attributes rather than from managed code.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)(4160)), System.Runtime.InteropServices.GuidAttribute("025A0108-9FDD-4C0D-AB19-02F3B506C18C"), System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.GuidAttribute("025A0108-9FDD-4C0D-AB19-02F3B506C18C"), System.Runtime.InteropServices.ComVisible(true)]
     public interface ICustomer
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace jalvafen
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SetConnectionParams([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string SourceKey, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string PIN, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string GiftServer, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string GiftServerPassword);
         
         /// <summary>
@@ -88,7 +88,7 @@ namespace jalvafen
         [System.Runtime.InteropServices.DispIdAttribute(205)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         string AddCustomer();
         /// <summary>
         /// Declared right after DispId 205 but numbered 207, while 206 belongs to UpdateCustomer
@@ -98,7 +98,7 @@ namespace jalvafen
         [System.Runtime.InteropServices.DispIdAttribute(207)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         string RunTransaction([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Param1);
         /// <summary>
         /// Takes the customer reference as an explicit BSTR argument. The bool outcome crosses as
@@ -120,7 +120,7 @@ namespace jalvafen
         /// so zero or negative IDs reach the component unchanged.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(209)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool CloseBatch([System.Runtime.InteropServices.In] int BatchID);
         /// <summary>
@@ -130,7 +130,7 @@ namespace jalvafen
         [System.Runtime.InteropServices.DispIdAttribute(210)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         string GetBatchStatus();
         /// <summary>
         /// The argument is marshaled as an interface pointer of its declared EasyIntegrator type
@@ -138,7 +138,7 @@ namespace jalvafen
         /// AccountActive takes the same kind of argument.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(211)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool populateCloseBatchFields([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] EasyIntegrator Param1);
         /// <summary>
@@ -153,7 +153,7 @@ namespace jalvafen
         /// HRESULT throws rather than returning false.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(213)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Validate();
         /// <summary>
@@ -172,13 +172,13 @@ namespace jalvafen
         string LastError
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(215)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(215)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -209,7 +209,7 @@ namespace jalvafen
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(219)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         CustomerFields GetCustomerFields([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CustRef);
         /// <summary>
@@ -217,7 +217,7 @@ namespace jalvafen
         /// result comes back the same way.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(218)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool TestAccount([System.Runtime.InteropServices.In] bool Silent);
         /// <summary>
@@ -225,7 +225,7 @@ namespace jalvafen
         /// static type gives no compile-time check of what the component expects to receive.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(221)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetParams([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object doc);
         /// <summary>
@@ -260,11 +260,11 @@ namespace jalvafen
             // same type.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(216)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(216)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: System.Runtime.InteropServices.In]
             set;
         }
@@ -291,7 +291,7 @@ namespace jalvafen
         /// still compiles.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(225)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool PreAuth([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Acct, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExpDate, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Address, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Zip, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string CVV);
         /// <summary>
@@ -299,7 +299,7 @@ namespace jalvafen
         /// 211).
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(226)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool AccountActive([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] EasyIntegrator Param1);
         /// <summary>
@@ -308,7 +308,7 @@ namespace jalvafen
         /// as given. The report comes back as a BSTR, or null.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(227)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string Report([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string StartDate, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string EndDate, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ReportName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string OutputFormat);
@@ -325,7 +325,7 @@ namespace jalvafen
         /// position that matches the component's slot order.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(229)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool reportCustom([System.Runtime.InteropServices.In] bool isCurrentBatch);
     }
@@ -333,7 +333,7 @@ namespace jalvafen
     /// This is a separate interface with its own GUID. DispIds are scoped per interface, so 201
     /// here (CustomerID) and 201 on ICustomer (AddCreditPayment) never clash.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.GuidAttribute("4EDC418D-0EFB-4A58-A6F6-B0B923E8D191"), System.Runtime.InteropServices.TypeLibType((short)(4160)), System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.GuidAttribute("4EDC418D-0EFB-4A58-A6F6-B0B923E8D191"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.ComVisible(true)]
     public interface ICustomerFields
     {
         /// <summary>
@@ -511,7 +511,7 @@ namespace jalvafen
         /// returns nothing, so a failure can show only as an exception.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(213)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
         /// <summary>
@@ -531,7 +531,7 @@ namespace jalvafen
         /// ScheduledPayments afterwards is the only way this interface offers to observe the flag.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(215)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetScheduledPayments([System.Runtime.InteropServices.In] bool Value);
     }

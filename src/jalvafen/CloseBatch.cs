@@ -21,7 +21,7 @@ namespace jalvafen
     /// </summary>
     [ ComImport]
     [ Guid("7879FD60-69EF-4494-84EA-ADF12070EB4A") ]
-    [ TypeLibType(( short) 2)]
+    [ TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None) ]
     [ ComVisible(true) ]
     public class FormFieldsClass : IFormFields, FormFields
@@ -163,7 +163,7 @@ namespace jalvafen
     /// calls use vtable slots in declaration order and late-bound calls use the DispIds, so members
     /// must not be reordered, inserted or removed.
     /// </summary>
-    [ComImport, Guid("7D1E9365-CDF1-49DB-BB52-9703D9668B76"), TypeLibType((short)0x1050), ComVisible(true)]
+    [ComImport, Guid("7D1E9365-CDF1-49DB-BB52-9703D9668B76"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComVisible(true)]
     public interface ICertificateFields
     {
         /// <summary>
@@ -174,9 +174,9 @@ namespace jalvafen
         [DispId(0xc9)]
         bool CertificateInMemory
         {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x440), DispId(0xc9)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xc9)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x440), DispId(0xc9)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xc9)]
             [param: In]
             set;
         }
@@ -184,9 +184,9 @@ namespace jalvafen
         [DispId(0xca)]
         bool BlockCertificateAcceptance
         {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x440), DispId(0xca)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xca)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x440), DispId(0xca)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xca)]
             [param: In]
             set;
         }
@@ -196,13 +196,13 @@ namespace jalvafen
         /// check on this side. Because PreserveSig is not set, a failure HRESULT from the engine
         /// surfaces as a COMException.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(0xcb)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcb)]
         void SetServerCertificateAsHex([In,MarshalAs(UnmanagedType.BStr)] string Param1);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void ClearServerCertificate();
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40), DispId(0xcd)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcd)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetServerCertificateAsHex();
 
@@ -221,7 +221,7 @@ namespace jalvafen
     /// takes 0xd5, so ids cannot be derived from position. Vtable slots follow declaration order
     /// because the interface is dual by default, so edits must keep both the ids and the order.
     /// </summary>
-    [ComImport, TypeLibType((short)4160), Guid("13063493-130F-41F7-8581-5947B152463F"), ComVisible(true)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("13063493-130F-41F7-8581-5947B152463F"), ComVisible(true)]
     public interface ICloseBatchFields
     {
         /// <summary>
@@ -360,7 +360,7 @@ namespace jalvafen
         /// populate passes its single string unchanged as a BSTR; this declaration sets no format
         /// for Params and leaves any parsing to the COM object.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x41), DispId(0xd5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xd5)]
         void populate([In, MarshalAs(UnmanagedType.BStr)] string Params);
     }
 }

@@ -40,10 +40,10 @@ namespace jalvafen
         /// TypeLibFunc value 0x40 is the hidden flag, so this member is left out of browsers but
         /// can still be called. The same applies to the other 0x40 members.
         /// </summary>
-        [DispId(0x111), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x111), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool LoadProfile([In, MarshalAs(UnmanagedType.BStr)] string Profile);
         [DispId(0x112)]
-        public virtual extern bool IsApproved { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x112), TypeLibFunc((short) 0x40)] get; }
+        public virtual extern bool IsApproved { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x112), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         [DispId(0x11a), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool CreditAddTip();
         [DispId(0x121), MethodImpl(MethodImplOptions.InternalCall)]
@@ -81,7 +81,7 @@ namespace jalvafen
         public virtual extern bool GiftRedeemMax();
         [DispId(0x108), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool PinpadLoaded();
-        [DispId(0x109), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x109), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string SetDevices([In, MarshalAs(UnmanagedType.BStr)] string Param1);
 
@@ -93,7 +93,7 @@ namespace jalvafen
         /// 0xc9 also shows up as an id on FSATransFieldsClass. DispIds only need to be unique
         /// within one interface, so that overlap is fine.
         /// </summary>
-        [DispId(0xc9), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xc9), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool LoadDevices([In, MarshalAs(UnmanagedType.BStr)] string xmlString);
 
         [DispId(0xd1)]
@@ -110,7 +110,7 @@ namespace jalvafen
         /// Decimal 202 equals 0xca. TypeLibFunc 0x41 combines the restricted flag (0x1) with the
         /// hidden flag (0x40).
         /// </summary>
-        [DispId(202), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41)]
+        [DispId(202), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TransferData([In, MarshalAs(UnmanagedType.BStr)] string Params, [In, MarshalAs(UnmanagedType.BStr)] string Request);
 
@@ -121,12 +121,12 @@ namespace jalvafen
         /// gets back the values the server writes. Account defaults to an empty string when it is
         /// omitted.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         public virtual extern void GetFees([In, MarshalAs(UnmanagedType.BStr)] string Port, [In] double BillAmount, [In, Out] ref double CreditFeeAmount, [In, Out] ref double DebitFeeAmount, [In, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string Account);
 
         [DispId(0xcd)]
         public virtual extern Customer Customer { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [DispId(0xd0), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xd0), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string TreatSwipe([In, MarshalAs(UnmanagedType.BStr)] string Param1);
 
@@ -137,11 +137,11 @@ namespace jalvafen
         public virtual extern bool ACHSale();
         [DispId(0xd3), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool ACHReturn();
-        [TypeLibFunc((short) 0x41), DispId(0xd4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xd4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GiftVoid();
-        [TypeLibFunc((short) 0x41), DispId(0xd5), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xd5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetException([In, MarshalAs(UnmanagedType.BStr)] string ex);
-        [DispId(0xd7), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xd7), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetParams([In, MarshalAs(UnmanagedType.BStr)] string Param1);
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace jalvafen
         /// do not reach the get and set methods.
         /// </summary>
         [DispId(0xd9)]
-        public virtual extern bool showDialog { [TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xd9)] get; [TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xd9)] [param: In] set; }
+        public virtual extern bool showDialog { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xd9)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xd9)] [param: In] set; }
         [DispId(0xda), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool AccountActive();
         [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
@@ -157,29 +157,29 @@ namespace jalvafen
         /// <summary>
         /// Decimal 220 equals 0xdc, which sits between 0xdb and 0xdd.
         /// </summary>
-        [DispId(220), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(220), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool ReportTransactions();
-        [DispId(0xdd), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xdd), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool ReportOpenBatch();
-        [DispId(0xde), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xde), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void closeDevices();
         [DispId(0xdf), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool DisplayText([In, MarshalAs(UnmanagedType.BStr)] string Text);
 
         [DispId(0xe0)]
-        public virtual extern bool wasSwipeEncrypted { [TypeLibFunc((short) 0x41), DispId(0xe0), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc((short) 0x41), DispId(0xe0), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        public virtual extern bool wasSwipeEncrypted { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xe0), MethodImpl(MethodImplOptions.InternalCall)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xe0), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0xe2)]
-        public virtual extern Proxy Proxy { [TypeLibFunc((short) 0x41), DispId(0xe2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short) 0x41), DispId(0xe2), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        public virtual extern Proxy Proxy { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xe2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xe2), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         /// <summary>
         /// TypeLibFunc 0x441 adds the non-browsable flag (0x400) to restricted and hidden.
         /// </summary>
         [DispId(0xe1)]
-        public virtual extern string ProxyVersion { [TypeLibFunc((short) 0x441), DispId(0xe1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string ProxyVersion { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xe1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0xe3), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool CreditSaveCard();
         [DispId(0xe4)]
-        public virtual extern Log OcxLog { [TypeLibFunc((short) 0x441), DispId(0xe4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short) 0x441), DispId(0xe4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        public virtual extern Log OcxLog { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xe4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xe4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(0xe5)]
         public virtual extern FSATransFields FSATransFields { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xe5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>

@@ -93,14 +93,14 @@ namespace jalvafen
         [DispId(204)]
         string UserName
         {
-            // TypeLibFunc(1024) is FNonBrowsable, so the member is kept out of property browsers
+            // TypeLibFunc(TypeLibFuncFlags.FNonBrowsable) is FNonBrowsable, so the member is kept out of property browsers
             // but stays callable.
             [DispId(204)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             get;
             [DispId(204)]
-            [TypeLibFunc(1024)]
+            [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -129,15 +129,15 @@ namespace jalvafen
         [DispId(208)]
         string GiftServer
         {
-            // TypeLibFunc(65) combines FHidden (64) and FRestricted (1). The member is hidden from
+            // TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden) combines FHidden (64) and FRestricted (1). The member is hidden from
             // browsers and restricted for macro-language callers, but its DispId and vtable slot
             // stay the same.
             [DispId(208)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(208)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -151,10 +151,10 @@ namespace jalvafen
         {
             [DispId(209)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(209)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -168,10 +168,10 @@ namespace jalvafen
         {
             [DispId(210)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(210)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -185,10 +185,10 @@ namespace jalvafen
         {
             [DispId(211)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(211)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -202,10 +202,10 @@ namespace jalvafen
         {
             // A bool maps to a COM VARIANT_BOOL by default for dual interfaces.
             [DispId(212)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(212)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -218,10 +218,10 @@ namespace jalvafen
         bool IsMultiLocation
         {
             [DispId(213)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(213)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -234,10 +234,10 @@ namespace jalvafen
         {
             [DispId(214)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(214)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -251,10 +251,10 @@ namespace jalvafen
         {
             [DispId(215)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(215)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: MarshalAs(UnmanagedType.BStr)]
             [param: In]
             set;
@@ -267,7 +267,7 @@ namespace jalvafen
         /// <param name="setupDoc">Contains an object that contains all of the credit card
         /// processing service parameters as its members.</param>
         [DispId(216)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void SetParams([In][MarshalAs(UnmanagedType.IUnknown)] object setupDoc);
 
         /// <summary>
@@ -279,10 +279,10 @@ namespace jalvafen
             // This member uses a lower-case name. The name is part of the type library, so
             // renaming it changes what name-bound late callers resolve.
             [DispId(217)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(217)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -296,10 +296,10 @@ namespace jalvafen
             // This flag is separate from inFailover. Gift-server and card-server failover are set
             // independently.
             [DispId(218)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(218)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -308,7 +308,7 @@ namespace jalvafen
         /// If swiperType attrubute in processing doc node is Trans_Express, or Merchant_Connect
         /// </summary>
         [DispId(219)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getGiftUrl();
 
@@ -322,10 +322,10 @@ namespace jalvafen
             // already used must not be given to new members, or late-bound callers would bind to
             // the wrong member.
             [DispId(221)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(221)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -337,10 +337,10 @@ namespace jalvafen
         int EITimeOut
         {
             [DispId(223)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(223)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }
@@ -353,10 +353,10 @@ namespace jalvafen
         int EIPort
         {
             [DispId(224)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             get;
             [DispId(224)]
-            [TypeLibFunc(65)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
         }

@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 namespace jalvafen
 {
     [ComVisible(true)]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DF74657E-1B20-490E-90AE-FF403F50A11F")]
     [ComImport]
     public interface ICommunicationFields
@@ -46,7 +46,7 @@ namespace jalvafen
         /// browsers but still lets code call it normally.
         /// </summary>
         [DispId(204)]
-        string UserName { [TypeLibFunc(1024), MethodImpl(MethodImplOptions.InternalCall), DispId(204)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(1024), MethodImpl(MethodImplOptions.InternalCall), DispId(204)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string UserName { [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall), DispId(204)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall), DispId(204)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(206)]
         string UserPassword { [MethodImpl(MethodImplOptions.InternalCall), DispId(206)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(206)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
@@ -56,28 +56,28 @@ namespace jalvafen
         /// members still bind normally from .NET.
         /// </summary>
         [DispId(208)]
-        string GiftServer { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(208)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(208)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string GiftServer { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(208)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(208)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(209)]
-        string GiftServerPassword { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(209)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(209)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string GiftServerPassword { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(209)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(209)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(210)]
-        string GiftPrimaryURL { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string GiftPrimaryURL { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(210)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(211)]
-        string GiftSecondaryURL { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(211)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(211)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string GiftSecondaryURL { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(211)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(211)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(212)]
-        bool InTestMode { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(212)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(212)] [param: In] set; }
+        bool InTestMode { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(212)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(212)] [param: In] set; }
 
         [DispId(213)]
-        bool IsMultiLocation { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(213)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(213)] [param: In] set; }
+        bool IsMultiLocation { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(213)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(213)] [param: In] set; }
 
         [DispId(214)]
-        string MultiLocationUserName { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(214)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(214)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string MultiLocationUserName { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(214)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(214)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(215)]
-        string MultiLocationPassword { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(215)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(215)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string MultiLocationPassword { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(215)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(215)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// The argument is passed as an IUnknown interface pointer rather than a variant; a managed
@@ -85,35 +85,35 @@ namespace jalvafen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(216)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void SetParams([MarshalAs(UnmanagedType.IUnknown), In] object setupDoc);
 
         [DispId(217)]
-        bool inFailover { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(217)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(217)] [param: In] set; }
+        bool inFailover { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(217)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(217)] [param: In] set; }
 
         [DispId(218)]
-        bool inGiftFailover { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(218)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(218)] [param: In] set; }
+        bool inGiftFailover { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(218)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(218)] [param: In] set; }
 
         /// <summary>
         /// The returned BSTR becomes a managed string, and its value comes from the COM object;
         /// nothing in this declaration ties it to the primary or secondary URL properties.
         /// </summary>
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(219)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getGiftUrl();
 
         [DispId(221)]
-        int EmvPort { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(221)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(221)] [param: In] set; }
+        int EmvPort { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(221)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(221)] [param: In] set; }
 
         /// <summary>
         /// Like TimeToWait, this timeout is a plain int whose unit is not fixed by the declaration.
         /// </summary>
         [DispId(223)]
-        int EITimeOut { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(223)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(223)] [param: In] set; }
+        int EITimeOut { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(223)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(223)] [param: In] set; }
 
         [DispId(224)]
-        int EIPort { [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(224)] get; [TypeLibFunc(65), MethodImpl(MethodImplOptions.InternalCall), DispId(224)] [param: In] set; }
+        int EIPort { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(224)] get; [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(224)] [param: In] set; }
     }
 }

@@ -22,19 +22,19 @@ namespace jalvafen
         /// (FHidden) keeps the property out of object browsers, but it can still be called.
         /// </summary>
         [DispId(201)]
-        bool UseLevel2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(201), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(201), TypeLibFunc((short)64)] [param: In] set; }
+        bool UseLevel2 { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(201), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(201), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(202)]
-        bool UseTips { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(202), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(202), TypeLibFunc((short)64)] [param: In] set; }
+        bool UseTips { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(202), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(202), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(203)]
-        bool DisplayResultScreen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(203), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(203), TypeLibFunc((short)64)] [param: In] set; }
+        bool DisplayResultScreen { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(203), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(203), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(204)]
-        bool PopupOnDebit { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(204), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(204), TypeLibFunc((short)64)] [param: In] set; }
+        bool PopupOnDebit { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(204), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(204), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(205)]
-        bool ProcessAfterSwipe { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(205), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(205), TypeLibFunc((short)64)] [param: In] set; }
+        bool ProcessAfterSwipe { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(205), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(205), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         /// <summary>
         /// ScreenNumber and AllowPartialApprovals carry no TypeLibFunc flags, so, unlike their
@@ -58,19 +58,19 @@ namespace jalvafen
         string Processor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(208)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(208)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(209)]
-        bool UseFees { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(209), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(209), TypeLibFunc((short)64)] [param: In] set; }
+        bool UseFees { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(209), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(209), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(210)]
-        bool DisplayResultScreenOnError { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(210), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(210), TypeLibFunc((short)64)] [param: In] set; }
+        bool DisplayResultScreenOnError { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(210), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(210), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(211)]
-        int ScreenColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(211), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(211), TypeLibFunc((short)64)] [param: In] set; }
+        int ScreenColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(211), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(211), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         /// <summary>
         /// The argument is marshalled as a bare IUnknown. The interop layer does no type check on
         /// it, so the object has to be of whatever kind the COM side expects.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64), DispId(212)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(212)]
         void SetParams([In][MarshalAs(UnmanagedType.IUnknown)] object doc);
 
         /// <summary>
@@ -78,49 +78,49 @@ namespace jalvafen
         /// properties are hidden and also kept out of property browsers.
         /// </summary>
         [DispId(213)]
-        string t1Start { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(213), TypeLibFunc((short)1088)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(213), TypeLibFunc((short)1088)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string t1Start { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(213), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(213), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(214)]
-        string t2Start { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(214), TypeLibFunc((short)1088)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(214), TypeLibFunc((short)1088)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string t2Start { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(214), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(214), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(215)]
-        string t1End { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(215), TypeLibFunc((short)1088)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(215), TypeLibFunc((short)1088)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string t1End { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(215), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(215), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(216)]
-        string t2End { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(216), TypeLibFunc((short)1088)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(216), TypeLibFunc((short)1088)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string t2End { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(216), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(216), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// The swipe text goes in and comes back out as a BSTR. What normalisation is applied is
         /// decided entirely on the COM side.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64), DispId(217)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(217)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string normalizeSwipe([In][MarshalAs(UnmanagedType.BStr)] string Value);
 
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(218), TypeLibFunc((short)64)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(218), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool isGateway();
 
         [DispId(219)]
-        bool UseACHFormat { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(219), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(219), TypeLibFunc((short)64)] [param: In] set; }
+        bool UseACHFormat { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(219), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(219), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(220)]
-        string DefaultACHFormat { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(220), TypeLibFunc((short)64)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(220), TypeLibFunc((short)64)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string DefaultACHFormat { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(220), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(220), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(221)]
-        string AchFormats { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(221), TypeLibFunc((short)64)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(221), TypeLibFunc((short)64)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string AchFormats { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(221), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(221), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// The sentinels arrive as a single BSTR holding XML, instead of being set one by one
         /// through t1Start to t2End.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64), DispId(222)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(222)]
         void setSentinels([In][MarshalAs(UnmanagedType.BStr)] string xml);
 
         [DispId(223)]
-        bool Recurring { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(223), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(223), TypeLibFunc((short)64)] [param: In] set; }
+        bool Recurring { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(223), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(223), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(224)]
-        bool PromptLast4Digits { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(224), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(224), TypeLibFunc((short)64)] [param: In] set; }
+        bool PromptLast4Digits { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(224), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(224), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(225)]
         bool AllowPartialApprovals { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(225)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(225)] [param: In] set; }
@@ -130,13 +130,13 @@ namespace jalvafen
         /// adds FRestricted (1) to FHidden, which keeps it away from macro-language callers.
         /// </summary>
         [DispId(226)]
-        bool EncryptedSwipe { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(226), TypeLibFunc((short)65)] get; }
+        bool EncryptedSwipe { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(226), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)] get; }
 
         /// <summary>
         /// Flag 1025 is FRestricted plus FNonBrowsable. The property is readable and writable, but
         /// scripting clients cannot reach it.
         /// </summary>
         [DispId(227)]
-        string UserPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(227), TypeLibFunc((short)1025)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(227), TypeLibFunc((short)1025)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string UserPath { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(227), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(227), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FNonBrowsable)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

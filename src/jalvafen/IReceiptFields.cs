@@ -64,7 +64,7 @@ namespace jalvafen
         /// </summary>
         [DispId(0xd6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Clear();
-        [TypeLibFunc((short)0x40), DispId(0xd7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xd7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void populate([MarshalAs(UnmanagedType.IUnknown), In] object Param1);
     }
 }

@@ -18,7 +18,7 @@ namespace jalvafen
         /// through the vtable and by DispId.
         /// </summary>
         [DispId(0xc9)]
-        bool IncludeOpenBatchInHistory { [TypeLibFunc((short)0x40), DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [TypeLibFunc((short)0x40), DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+        bool IncludeOpenBatchInHistory { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
         /// <summary>
         /// Both dates are plain BSTRs. The interface fixes no format, so the text layout is
         /// whatever the COM object accepts.
@@ -32,16 +32,16 @@ namespace jalvafen
         /// ReportData.
         /// </summary>
         [DispId(0xcd)]
-        string ReportData { [TypeLibFunc((short)0x440), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xcd)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)0x440), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xcd)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
+        string ReportData { [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xcd)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xcd)] [param: MarshalAs(UnmanagedType.BStr), In] set; }
         /// <summary>
         /// Clear carries no TypeLibFunc attribute, so unlike the report methods below it is not
         /// hidden.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xcf)]
         void Clear();
-        [TypeLibFunc((short)0x40), DispId(0xd0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xd0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void ReportOpenBatch();
-        [DispId(0xd1), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0xd1), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void ReportHistory();
         /// <summary>
         /// ReportFileName uses DispId 0xca but is declared after methods with ids 0xcf to 0xd1. Its

@@ -10,7 +10,7 @@ namespace jalvafen
 	/// component. TypeLibType 4160 combines the Dispatchable and Dual flags, so callers may bind by
 	/// vtable or by DispId.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("12ABCEDF-FBF8-430C-9A3D-18AD66E9D1D9")]
 	[ComImport]
 	[ComVisible(true)]
@@ -306,12 +306,12 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(221)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(221)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -321,13 +321,13 @@ namespace jalvafen
 		string Routing
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(222)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(222)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -338,12 +338,12 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(223)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(223)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -354,12 +354,12 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(224)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(224)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -369,12 +369,12 @@ namespace jalvafen
 		string ACHType
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(225)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(225)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
@@ -385,12 +385,12 @@ namespace jalvafen
 		string Checknumber
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(226)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(226)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
@@ -402,12 +402,12 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(227)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(227)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -417,7 +417,7 @@ namespace jalvafen
 		/// This clears only the fields the component treats as sensitive; Clear resets the whole
 		/// set.
 		/// </summary>
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(228)]
 		void ClearSensitiveFields();
@@ -440,7 +440,7 @@ namespace jalvafen
 		/// Validate returns nothing, so any validation failure reaches the caller as a COM
 		/// exception, surfaced in .NET as COMException.
 		/// </summary>
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(230)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Validate();
@@ -454,12 +454,12 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(231)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(231)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -469,7 +469,7 @@ namespace jalvafen
 		/// The copy comes back as the coclass TransFields marshalled as an interface pointer; the
 		/// caller owns that separate COM object and should release it.
 		/// </summary>
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(232)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -478,11 +478,11 @@ namespace jalvafen
 		[DispId(233)]
 		double originalAmount
 		{
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(233)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(233)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
@@ -495,11 +495,11 @@ namespace jalvafen
 		[DispId(234)]
 		int SignatureReduction
 		{
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(234)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(234)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
@@ -511,12 +511,12 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(235)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(235)]
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -525,12 +525,12 @@ namespace jalvafen
 		[DispId(236)]
 		string FileName
 		{
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(236)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
-			[TypeLibFunc(65)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 			[DispId(236)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: In]
@@ -539,7 +539,7 @@ namespace jalvafen
 		}
 
 		/// <summary>
-		/// TypeLibFunc 1089 adds the DefaultBind flag to the Restricted and Hidden flags. The dates
+		/// TypeLibFunc adds the NonBrowsable flag to the Restricted and Hidden flags. The dates
 		/// are plain BSTRs, so their format is whatever the component accepts; no parsing happens
 		/// here.
 		/// </summary>
@@ -547,12 +547,12 @@ namespace jalvafen
 		string FromDate
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1089)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(237)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1089)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(237)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
@@ -564,11 +564,11 @@ namespace jalvafen
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(238)]
-			[TypeLibFunc(1089)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1089)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(238)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]

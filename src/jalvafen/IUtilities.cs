@@ -24,7 +24,7 @@ namespace jalvafen
         /// TypeLibFunc 0x40 marks this member hidden in the type library, so it does not show in
         /// browsers but stays callable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Hash();
         /// <summary>
@@ -38,11 +38,11 @@ namespace jalvafen
         /// hidden.
         /// </summary>
         [DispId(0xce)]
-        bool signatureAccepted { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xce)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xce), TypeLibFunc(0x40)] [param: In] set; }
+        bool signatureAccepted { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xce)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xce), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         [DispId(0xcf)]
-        bool SignatureCanceled { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xcf)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xcf)] [param: In] set; }
+        bool SignatureCanceled { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcf)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcf)] [param: In] set; }
         [DispId(0xd0)]
-        bool requestAgain { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd0), TypeLibFunc(0x40)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd0), TypeLibFunc(0x40)] [param: In] set; }
+        bool requestAgain { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd0), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd0), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
         /// <summary>
         /// DispId 0xd1 follows the others, so a new member here must take an id not already in use.
         /// </summary>

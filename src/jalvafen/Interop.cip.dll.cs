@@ -15,8 +15,8 @@ namespace jalvafen
     /// </summary>
     [ComImport()]
     [Guid("0AE52AAC-EC94-4B24-BFD6-03E7B5F00392")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     public class UtilitiesClass : IUtilities, Utilities
     {
@@ -44,7 +44,7 @@ namespace jalvafen
         /// It takes no argument, so the result depends only on state held inside the component.
         /// </summary>
         [DispId(204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string Hash();
@@ -73,11 +73,11 @@ namespace jalvafen
         public virtual extern bool signatureAccepted
         {
             [DispId(206)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(206)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -87,11 +87,11 @@ namespace jalvafen
         public virtual extern bool SignatureCanceled
         {
             [DispId(207)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(207)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
@@ -101,11 +101,11 @@ namespace jalvafen
         public virtual extern bool requestAgain
         {
             [DispId(208)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(208)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In()]
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;

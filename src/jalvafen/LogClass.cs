@@ -17,19 +17,19 @@ namespace jalvafen
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
         public virtual extern void SetEI([In, MarshalAs(UnmanagedType.Interface)] EasyIntegrator EI);
-        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
         public virtual extern void writeLog([In, MarshalAs(UnmanagedType.BStr)] string line);
-        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
         public virtual extern void writeException([In] ref stdole.EXCEPINFO Param1);
         /// <summary>
-        /// TypeLibFunc 0x441 adds the default-bind flag to the hidden and restricted bits used
+        /// TypeLibFunc adds the non-browsable flag to the hidden and restricted bits used
         /// elsewhere in this class.
         /// </summary>
         [DispId(0xcc)]
-        public virtual extern bool isActive { [DispId(0xcc), TypeLibFunc(0x441), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0xcc), TypeLibFunc(0x441), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
-        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        public virtual extern bool isActive { [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
         public virtual extern void writeLogRequest([In, MarshalAs(UnmanagedType.BStr)] string line);
-        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]
         public virtual extern void writeLogReply([In, MarshalAs(UnmanagedType.BStr)] string line);
     }
 }

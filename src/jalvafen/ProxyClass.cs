@@ -11,31 +11,31 @@ namespace jalvafen
     public class ProxyClass : IProxy, Proxy
     {
         [DispId(0xc9)]
-        public virtual extern int EIPort { [TypeLibFunc(0x441), MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; [DispId(0xc9), TypeLibFunc(0x441), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        public virtual extern int EIPort { [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; [DispId(0xc9), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0xca)]
-        public virtual extern int EITimeOut { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x441), DispId(0xca)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x441), DispId(0xca)] [param: In] set; }
-        [DispId(0xcb), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int EITimeOut { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xca)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), DispId(0xca)] [param: In] set; }
+        [DispId(0xcb), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool LoadSetup([In, MarshalAs(UnmanagedType.BStr)] string XmlParams);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         public virtual extern void TransFieldsToXml([In, MarshalAs(UnmanagedType.BStr)] string Trans);
-        [TypeLibFunc(0x41), DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CustomerFieldsToXml();
         /// <summary>
         /// The LoadSetup flag shares its name with the LoadSetup method; it is a plain bool sent
         /// with the command string.
         /// </summary>
-        [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string SendCommand([In, MarshalAs(UnmanagedType.BStr)] string Command, [In] bool LoadSetup);
-        [DispId(0xcf), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xcf), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetDocRequest([In, MarshalAs(UnmanagedType.BStr)] string xmlString);
         /// <summary>
         /// Value is marshalled as a VARIANT, so numbers, strings or other COM types can be sent for
         /// one field name.
         /// </summary>
-        [DispId(0xd0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [DispId(0xd0), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void setField([In, MarshalAs(UnmanagedType.BStr)] string Field, [In, MarshalAs(UnmanagedType.Struct)] object Value);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd1), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd1), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern bool LoadDevices([In, MarshalAs(UnmanagedType.BStr)] string XmlParams);
         /// <summary>
         /// Unlike its neighbours this method has no TypeLibFunc flags, so it is not hidden in the

@@ -8,7 +8,7 @@ namespace jalvafen
 	/// Represents a COM component.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("F0BCF9C2-2191-4514-BCE7-74F62950312B")]
 	public interface IReceiptFields
 	{
@@ -316,7 +316,7 @@ namespace jalvafen
 	/// Represents a COM component.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((System.Int16)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("4A5AEF9D-2252-4EF4-9B74-69A49ADD259B")]
 	public interface IReportsFields
 	{
