@@ -23,9 +23,9 @@ namespace cipupdater
 			return gen.Equals(hash);
 		}
 		/// <summary>
-		/// Generates the SH a1 for file.
+		/// Generates the SHA-1 for file.
 		/// </summary>
-		/// <returns>The SH a1 for file.</returns>
+		/// <returns>The SHA-1 for file.</returns>
 		/// <param name="fileName">File name.</param>
 		public static string GenerateSHA1ForFile(String fileName)
 		{
@@ -53,9 +53,9 @@ namespace cipupdater
 		}
 
 		/// <summary>
-		/// Generates the SH a1.
+		/// Generates the SHA-1.
 		/// </summary>
-		/// <returns>The SH a1.</returns>
+		/// <returns>The SHA-1.</returns>
 		/// <param name="text">Text.</param>
 		public static string GenerateSHA1(String text)
 		{
@@ -64,9 +64,9 @@ namespace cipupdater
 			return GenerateSHA1(bytes);
 		}
 		/// <summary>
-		/// Generates the SH a1.
+		/// Generates the SHA-1.
 		/// </summary>
-		/// <returns>The SH a1.</returns>
+		/// <returns>The SHA-1.</returns>
 		/// <param name="b">Data to hash.</param>
 		public static string GenerateSHA1(byte[] b)
 		{

@@ -6,7 +6,7 @@ using System.Text;
 namespace cipupdater
 {
 	/// <summary>
-	/// Description of SychronousSocketClient.
+	/// Description of SynchronousSocketClient.
 	/// </summary>
 	public class SynchronousSocketClient
 	{
