@@ -19,8 +19,7 @@ namespace cipupdater
 		public static bool testHash(string hash, string fileName){
 			// Ordinal, case-sensitive comparison: hash must be 40 uppercase hex characters with no
 			// separators.
-			string gen = CipherUtilities.GenerateSHA1ForFile(fileName);
-			return gen.Equals(hash);
+			return GenerateSHA1ForFile(fileName).Equals(hash);
 		}
 		/// <summary>
 		/// Generates the SHA-1 for file.
@@ -70,11 +69,9 @@ namespace cipupdater
 		/// <param name="b">Data to hash.</param>
 		public static string GenerateSHA1(byte[] b)
 		{
-			System.Security.Cryptography.HashAlgorithm sha = new SHA1Managed();
+			HashAlgorithm sha = new SHA1Managed();
 
-			b = sha.ComputeHash(b);
-
-			return toHex(b);
+			return toHex(sha.ComputeHash(b));
 		}
 
 		/// <summary>

@@ -18,8 +18,7 @@ namespace cipupdater
 			string fileName = directory + filename;
 			try
 			{
-				System.Diagnostics.FileVersionInfo myFileVersionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo(fileName);
-				return myFileVersionInfo.FileVersion;
+				return System.Diagnostics.FileVersionInfo.GetVersionInfo(fileName).FileVersion;
 			}
 			catch(Exception)
 			{

@@ -21,8 +21,7 @@ namespace cipupdater
 		public static string getAssemblyName( Assembly a)
 		{
 			try{
-				string codeLocation = a.EscapedCodeBase;
-				return Path.GetFileNameWithoutExtension(codeLocation);
+				return Path.GetFileNameWithoutExtension(a.EscapedCodeBase);
 			}
 			catch(Exception){
 				return "";
@@ -35,8 +34,7 @@ namespace cipupdater
 			object[] attributes = a.GetCustomAttributes(false);
 			foreach (var attr in attributes.Where(attr => attr is AssemblyFileVersionAttribute))
 			{
-				var version = ((AssemblyFileVersionAttribute)attr).Version;
-				return version;
+				return ((AssemblyFileVersionAttribute)attr).Version;
 			}
 			return name.Version.ToString();
 		}

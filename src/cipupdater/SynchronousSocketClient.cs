@@ -23,9 +23,7 @@ namespace cipupdater
 				sender.ReceiveBufferSize = 8096;
 				sender.SendBufferSize    = 8096;
 				// Connects to loopback only.
-				IPAddress anAddress = IPAddress.Loopback;
-				int apport = Convert.ToInt32(port);
-				IPEndPoint serverEndPoint = new IPEndPoint(anAddress, apport);
+				IPEndPoint serverEndPoint = new IPEndPoint(IPAddress.Loopback, port);
 				sender.Connect(serverEndPoint);
 				// ETX (0x03) marks the end of the request. ASCII encoding turns non-ASCII
 				// characters into '?'.

@@ -36,9 +36,7 @@ namespace cipupdater
 
 		    if (File.Exists(fileName)) {
 		        FileInfo fileInfo = new FileInfo(fileName);
-		        bool readOnly = fileInfo.IsReadOnly;
-
-		        if (!readOnly){
+		        if (!fileInfo.IsReadOnly){
 		            if (fileInfo.Length > 0){
 		                isLocked = false;
 		            }
@@ -79,13 +77,11 @@ namespace cipupdater
 				XmlNodeList list = root.GetElementsByTagName(nodeName);
 				if(list.Count > 0)
 				{
-					XmlElement self = (XmlElement)list.Item(0);
-					return self;
+					return (XmlElement)list.Item(0);
 				}
 				if(createIt)
 				{
-					XmlDocument doc = root.OwnerDocument;
-					XmlElement child = doc.CreateElement("", nodeName, "");
+					XmlElement child = root.OwnerDocument.CreateElement("", nodeName, "");
 					root.AppendChild(child);
 					return child;
 				}
